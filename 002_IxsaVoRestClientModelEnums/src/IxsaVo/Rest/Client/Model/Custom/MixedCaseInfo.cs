@@ -1,0 +1,6 @@
+namespace IxsaVo.Rest.Client.Model.Custom
+{
+    public class MixedCaseInfo
+    {
+    }
+}

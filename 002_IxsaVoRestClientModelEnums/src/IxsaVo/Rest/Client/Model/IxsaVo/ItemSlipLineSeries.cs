@@ -1,0 +1,6 @@
+namespace IxsaVo.Rest.Client.Model.IxsaVo
+{
+    public class ItemSlipLineSeries
+    {
+    }
+}

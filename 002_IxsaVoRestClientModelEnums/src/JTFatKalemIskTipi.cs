@@ -1,0 +1,6 @@
+namespace IxsaVo.Rest.Client.Model.Enums
+{
+    public enum JTFatKalemIskTipi
+    {
+    }
+}
