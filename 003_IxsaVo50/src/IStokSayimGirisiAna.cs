@@ -1,0 +1,41 @@
+namespace IxsaVo50
+{
+    using System.Runtime.InteropServices;
+
+    public interface IStokSayimGirisiAna
+    {
+        [DispId(311)]
+        void EndIPSBlockData();
+        [DispId(310)]
+        void BeginIPSBlockData();
+        [DispId(402)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        StokSayimGirisi SayimGirisiGetir([In] int Index);
+        [DispId(404)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        StokSayimGirisi YeniSayimGirisi();
+        [DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
+        void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
+        [DispId(307)]
+        int getirAktifNDS([In] TNDSTip NDSTip);
+        [DispId(206)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string SaveToJson();
+        [DispId(306)]
+        void DorlevelLog([In, MarshalAs(UnmanagedType.BStr)] string Aciklama);
+        [DispId(305)]
+        void DorlevelTransaction([In] TTransactionTipi TransactionTipi);
+        [DispId(304)]
+        bool kayitOku([In] TOkumaTipi OkumaTipi, [In, MarshalAs(UnmanagedType.BStr)] string Kisit = "");
+        [DispId(303)]
+        void kayitSil();
+        [DispId(302)]
+        void kayitDuzelt();
+        [DispId(301)]
+        void kayitYeni();
+        [DispId(205)]
+        void LoadFromJson([In, MarshalAs(UnmanagedType.BStr)] string JsonStr);
+        [DispId(401)]
+        void SayimGirisleriniYukle([In, MarshalAs(UnmanagedType.BStr)] string SayimKodu);
+    }
+}

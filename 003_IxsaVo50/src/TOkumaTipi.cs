@@ -1,0 +1,6 @@
+namespace IxsaVo50
+{
+    public enum TOkumaTipi
+    {
+    }
+}
