@@ -1,9 +1,7 @@
 using System;
 
-using IxsaVo.Rest.Core.Application;
 using IxsaVo.Rest.Core.Models;
 using IxsaVo.Rest.Core.Models.Attributes;
-using IxsaVo.Rest.Core.Models.IxsaVo;
 using IxsaVo.Rest.Utils;
 using IxsaVo.Rest.Core.Interface;
 

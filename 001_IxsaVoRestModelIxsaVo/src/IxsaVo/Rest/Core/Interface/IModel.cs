@@ -1,0 +1,6 @@
+namespace IxsaVo.Rest.Core.Interface
+{
+    public interface IModel
+    {
+    }
+}

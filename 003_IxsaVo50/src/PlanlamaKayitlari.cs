@@ -1,0 +1,90 @@
+namespace IxsaVo50
+{
+    using System;
+
+    public interface PlanlamaKayitlari
+    {
+        bool TransactSupport { get; set; }
+        string Stok_Kodu { get; set; }
+        string CARI_KOD { get; set; }
+        string CARISTOK_KODU { get; set; }
+        string CARISTOKISMI { get; set; }
+        string OLCU_BR { get; set; }
+        double Lot_Size { get; set; }
+        int TEDARIK_SURESI { get; set; }
+        double MINSIPARISMIKTARI { get; set; }
+        string Kilit { get; set; }
+        string YUKLEME_PERIYOD_TIPI { get; set; }
+        int YUKLEME_GUNU { get; set; }
+        int NAKLIYE_SURESI { get; set; }
+        string KESINLESME_PERIYOD_TIPI { get; set; }
+        int KESINLESME_SURESI { get; set; }
+        string HABER_PERIYOD_TIPI { get; set; }
+        int PLAN_HAFTA_SAYISI { get; set; }
+        int PLAN_AY_SAYISI { get; set; }
+        double DAGITIM_ORANI { get; set; }
+        string SIPARIS_POLITIKA { get; set; }
+        string Yedek1 { get; set; }
+        string Yedek2 { get; set; }
+        double FAZTESORAN { get; set; }
+        string KayitYapanKul { get; set; }
+        DateTime KayitTarihi { get; set; }
+        string DuzeltmeYapanKul { get; set; }
+        DateTime DuzeltmeTarihi { get; set; }
+        double SATISKDVORANI { get; set; }
+        double ALISKDVORANI { get; set; }
+        double FAZLAURORAN { get; set; }
+        string ABCKODU { get; set; }
+        string PERFORMANSKODU { get; set; }
+        double Azami_Stok { get; set; }
+        double Asgari_Stok { get; set; }
+        double Kul_Mik { get; set; }
+        string YapKod { get; set; }
+        int Sube_Kodu { get; set; }
+        int ISLETME_KODU { get; set; }
+        double Kull1N { get; set; }
+        double Kull2N { get; set; }
+        double Kull3N { get; set; }
+        double Kull4N { get; set; }
+        double Kull5N { get; set; }
+        double Kull6N { get; set; }
+        double Kull7N { get; set; }
+        double Kull8N { get; set; }
+        string Kull1S { get; set; }
+        string Kull2S { get; set; }
+        string Kull3S { get; set; }
+        string Kull4S { get; set; }
+        string Kull5S { get; set; }
+        string Kull6S { get; set; }
+        string Kull7S { get; set; }
+        string Kull8S { get; set; }
+        string EXTRAINFO { get; set; }
+        DateTime BASTAR { get; set; }
+        int Oncelik { get; set; }
+        string SIPARISKARSILAMA { get; set; }
+        string SIPARISTAKIP { get; set; }
+        string PlanlamaTipi { get; set; }
+        double MAXSIPARISMIKTARI { get; set; }
+        int ZAMANSKALASI { get; set; }
+        string TEDARIKCITERCIH { get; set; }
+        string AUPSIPARISBAK { get; set; }
+        double MALIYET { get; set; }
+        string KAPASITEPERYOTTIPI { get; set; }
+        double KAPASITE { get; set; }
+        double TEDARIK_MIKTARI { get; set; }
+        string FASON { get; set; }
+        string SAT_SIP_YONTEM { get; set; }
+        string ISEMRI_YONTEM { get; set; }
+        int ORANLAMA_DONEMI { get; set; }
+        string FASON_ISEMRI { get; set; }
+        double KABULYUZDESI { get; set; }
+        string REZERV_BAK_TAKIP { get; set; }
+        string ONEMSIZ_STOK { get; set; }
+        string KESINLESEN_GUNCELLENMESIN { get; set; }
+        string SIPARIS_ONAYLI { get; set; }
+        string REC_ISEM_OLUS { get; set; }
+        int URET_GIRIS_DEPO { get; set; }
+        int URET_CIKIS_DEPO { get; set; }
+        int URETIM_TRANSFER_SURESI { get; set; }
+    }
+}
