@@ -37,7 +37,7 @@ namespace IxsaVo.Tests
         }
 
         [Fact]
-        public void DateTheKernelRefusesKeepsDalAndResetsTheModel()
+        public void DateTheKernelRefusesIsPassedOnAndKeepsDalAndTheModel()
         {
             var tooEarly = new DateTime(50, 1, 1);
             var planning = new PlanlamaKayitlariStub { BASTAR = Old };
@@ -47,11 +47,11 @@ namespace IxsaVo.Tests
             PlanlamaKayitlari planningDal = planning;
             StokHareket movementDal = movement;
 
-            record.ToComUpdated(ref planningDal);
-            transaction.ToComUpdated(ref movementDal);
+            Assert.Throws<OverflowException>(() => record.ToComUpdated(ref planningDal));
+            Assert.Throws<OverflowException>(() => transaction.ToComUpdated(ref movementDal));
 
-            Assert.Equal((Old, DateTime.MinValue), (planning.BASTAR, record.BASTAR));
-            Assert.Equal((Old, DateTime.MinValue), (movement.Sthar_Tarih, transaction.Sthar_Tarih));
+            Assert.Equal((Old, tooEarly), (planning.BASTAR, record.BASTAR));
+            Assert.Equal((Old, tooEarly), (movement.Sthar_Tarih, transaction.Sthar_Tarih));
         }
     }
 }

@@ -75,8 +75,8 @@ namespace IxsaVo.Rest.Model.IxsaVo
             // comparison as well as from the assignment.
             if (Sthar_Tarih.HasValue)
             {
-                // If the comparison or assignment throws, the remaining fields are still copied,
-                // because the exception is handled here and not passed on.
+                // If the comparison or assignment throws, the exception is passed on to the
+                // caller and the remaining fields are not copied.
                 try
                 {
                     if (Sthar_Tarih.Value != dal.Sthar_Tarih)
@@ -86,7 +86,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
                 {
                     // This branch matches the exact exception message text. A message with
                     // different wording, for example from another runtime culture, falls through
-                    // to the else branch instead.
+                    // to the else branch, which passes the exception on.
                     if (ex.Message == "Not a legal OleAut date.")
                     {
                         // This is the path where the comparison read of the stored date failed.
@@ -94,17 +94,15 @@ namespace IxsaVo.Rest.Model.IxsaVo
                         // when the stored date cannot be read.
                         try
                         {
-                            // If this write also throws, the catch below replaces this record's
-                            // own Sthar_Tarih with DateTime.MinValue. dal is not changed in that
-                            // case, so a caller that reads this record afterwards sees the
-                            // earliest possible date.
+                            // If this write also throws, the catch below passes the exception
+                            // on; dal and this record keep their dates.
                             dal.Sthar_Tarih = Sthar_Tarih.Value;
                         }
                         catch (Exception)
-                        { Sthar_Tarih = DateTime.MinValue; }
+                        { throw; }
                     }
                     else
-                        Sthar_Tarih = DateTime.MinValue;
+                        throw;
                 }
             }
 
@@ -351,8 +349,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
             }
 
             // Irsaliye_Tarih uses the same OLE date guard as Sthar_Tarih. A value that cannot be
-            // read or written leaves dal unchanged and resets this record's field to
-            // DateTime.MinValue.
+            // written leaves dal unchanged and the exception is passed on.
             if (Irsaliye_Tarih.HasValue)
             {
                 try
@@ -372,10 +369,10 @@ namespace IxsaVo.Rest.Model.IxsaVo
                             dal.Irsaliye_Tarih = Irsaliye_Tarih.Value;
                         }
                         catch (Exception)
-                        { Irsaliye_Tarih = DateTime.MinValue; }
+                        { throw; }
                     }
                     else
-                        Irsaliye_Tarih = DateTime.MinValue;
+                        throw;
                 }
             }
 
@@ -391,8 +388,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
                     dal.Ecza_fat_tip = Ecza_fat_tip.Value;
             }
 
-            // Sthar_Testar uses the same OLE date guard and the same fallback to DateTime.MinValue
-            // on this record.
+            // Sthar_Testar uses the same OLE date guard as Sthar_Tarih.
             if (Sthar_Testar.HasValue)
             {
                 try
@@ -410,10 +406,10 @@ namespace IxsaVo.Rest.Model.IxsaVo
                             dal.Sthar_Testar = Sthar_Testar.Value;
                         }
                         catch (Exception)
-                        { Sthar_Testar = DateTime.MinValue; }
+                        { throw; }
                     }
                     else
-                        Sthar_Testar = DateTime.MinValue;
+                        throw;
                 }
             }
 
@@ -429,8 +425,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
                     dal.IncKeyNo = IncKeyNo.Value;
             }
 
-            // Vade_Tarihi uses the same OLE date guard and the same fallback to DateTime.MinValue
-            // on this record.
+            // Vade_Tarihi uses the same OLE date guard as Sthar_Tarih.
             if (Vade_Tarihi.HasValue)
             {
                 try
@@ -448,10 +443,10 @@ namespace IxsaVo.Rest.Model.IxsaVo
                             dal.Vade_Tarihi = Vade_Tarihi.Value;
                         }
                         catch(Exception)
-                        { Vade_Tarihi = DateTime.MinValue; }
+                        { throw; }
                     }
                     else
-                        Vade_Tarihi = DateTime.MinValue;
+                        throw;
                 }
             }
 
@@ -552,10 +547,10 @@ namespace IxsaVo.Rest.Model.IxsaVo
                             dal.D_YEDEK10 = D_YEDEK10.Value;
                         }
                         catch (Exception)
-                        { D_YEDEK10 = DateTime.MinValue; }
+                        { throw; }
                     }
                     else
-                        D_YEDEK10 = DateTime.MinValue;
+                        throw;
                 }
             }
 
@@ -565,8 +560,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
                     dal.Proje_Kodu = Proje_Kodu;
             }
 
-            // FIYATTARIHI uses the same OLE date guard and the same fallback to DateTime.MinValue
-            // on this record.
+            // FIYATTARIHI uses the same OLE date guard as Sthar_Tarih.
             if (FIYATTARIHI.HasValue)
             {
                 try
@@ -584,15 +578,14 @@ namespace IxsaVo.Rest.Model.IxsaVo
                             dal.FIYATTARIHI = FIYATTARIHI.Value;
                         }
                         catch (Exception)
-                        { FIYATTARIHI = DateTime.MinValue; }
+                        { throw; }
                     }
                     else
-                        FIYATTARIHI = DateTime.MinValue;
+                        throw;
                 }
             }
 
-            // KOSULTARIHI uses the same OLE date guard and the same fallback to DateTime.MinValue
-            // on this record.
+            // KOSULTARIHI uses the same OLE date guard as Sthar_Tarih.
             if (KOSULTARIHI.HasValue)
             {
                 try
@@ -610,10 +603,10 @@ namespace IxsaVo.Rest.Model.IxsaVo
                             dal.KOSULTARIHI = KOSULTARIHI.Value;
                         }
                         catch (Exception)
-                        { KOSULTARIHI = DateTime.MinValue; }
+                        { throw; }
                     }
                     else
-                        KOSULTARIHI = DateTime.MinValue;
+                        throw;
                 }
             }
 
@@ -665,8 +658,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
                     dal.Exportmik = Exportmik.Value;
             }
 
-            // DuzeltmeTarihi uses the same OLE date guard and the same fallback to
-            // DateTime.MinValue on this record.
+            // DuzeltmeTarihi uses the same OLE date guard as Sthar_Tarih.
             if (DuzeltmeTarihi.HasValue)
             {
                 try
@@ -684,10 +676,10 @@ namespace IxsaVo.Rest.Model.IxsaVo
                             dal.DuzeltmeTarihi = DuzeltmeTarihi.Value;
                         }
                         catch (Exception)
-                        { DuzeltmeTarihi = DateTime.MinValue; }
+                        { throw; }
                     }
                     else
-                        DuzeltmeTarihi = DateTime.MinValue;
+                        throw;
                 }
             }
 

@@ -124,21 +124,20 @@ namespace IxsaVo.Rest.Model.IxsaVo
 					catch (Exception e)
 					{
 						// The date branches depend on the exact exception text, so a differently
-						// worded or localized message falls to the else branch and the date is
-						// reset to DateTime.MinValue instead of being retried.
+						// worded or localized message falls to the else branch and the exception
+						// is passed on instead of being retried.
 						if (e.Message == "Not a legal OleAut date.")
 						{
 							// After an OleAut date error the value is written again without
 							// comparing, since the comparison itself may be the step that failed;
-							// if this write also throws, the model's own date is reset to
-							// DateTime.MinValue.
+							// if this write also throws, the exception is passed on.
 							try{
-							 // Only this.KayitTarihi is changed on a second failure; dal keeps
-							 // whatever value it held before.
+							 // On a second failure dal and this.KayitTarihi keep the values they
+							 // held before.
 							 dal.KayitTarihi=this.KayitTarihi.Value; 
-							} catch {this.KayitTarihi = DateTime.MinValue; }
+							} catch {throw; }
 						}
-						else this.KayitTarihi = DateTime.MinValue;
+						else throw;
 					}
 	            }
 	            if (this.DuzeltmeYapanKul.isAssigned() && this.DuzeltmeYapanKul != dal.DuzeltmeYapanKul)
@@ -149,8 +148,8 @@ namespace IxsaVo.Rest.Model.IxsaVo
 	                try
 	                {
 						// Same handling as KayitTarihi: a failed compare-or-write is retried as a
-						// plain write on an OleAut date error, otherwise the model date becomes
-						// DateTime.MinValue and dal is left as it was.
+						// plain write on an OleAut date error, otherwise the exception is passed
+						// on and dal is left as it was.
 						if(  this.DuzeltmeTarihi.Value!= dal.DuzeltmeTarihi)
 							 dal.DuzeltmeTarihi=this.DuzeltmeTarihi.Value; 
 					}
@@ -160,9 +159,9 @@ namespace IxsaVo.Rest.Model.IxsaVo
 						{
 							try{
 							 dal.DuzeltmeTarihi=this.DuzeltmeTarihi.Value; 
-							} catch {this.DuzeltmeTarihi = DateTime.MinValue; }
+							} catch {throw; }
 						}
-						else this.DuzeltmeTarihi = DateTime.MinValue;
+						else throw;
 					}
 	            }
 				if (this.SATISKDVORANI.HasValue)
@@ -287,15 +286,14 @@ namespace IxsaVo.Rest.Model.IxsaVo
 					catch (Exception e)
 					{
 						// As with the other dates, a failed write leaves dal.BASTAR unchanged and
-						// only resets this.BASTAR to DateTime.MinValue, so the caller's model no
-						// longer shows the date it sent.
+						// the exception is passed on to the caller.
 						if (e.Message == "Not a legal OleAut date.")
 						{
 							try{
 							 dal.BASTAR=this.BASTAR.Value; 
-							} catch {this.BASTAR = DateTime.MinValue; }
+							} catch {throw; }
 						}
-						else this.BASTAR = DateTime.MinValue;
+						else throw;
 					}
 	            }
 				if (this.Oncelik.HasValue)
