@@ -92,14 +92,9 @@ namespace IxsaVo.Rest.Model.IxsaVo
                         // This is the path where the comparison read of the stored date failed.
                         // The value is assigned without comparing, so the write still happens even
                         // when the stored date cannot be read.
-                        try
-                        {
-                            // If this write also throws, the catch below passes the exception
-                            // on; dal and this record keep their dates.
-                            dal.Sthar_Tarih = Sthar_Tarih.Value;
-                        }
-                        catch (Exception)
-                        { throw; }
+                        // If this write also throws, the exception is passed on; dal and this
+                        // record keep their dates.
+                        dal.Sthar_Tarih = Sthar_Tarih.Value;
                     }
                     else
                         throw;
@@ -362,14 +357,9 @@ namespace IxsaVo.Rest.Model.IxsaVo
                     // The message is matched exactly, as for Sthar_Tarih.
                     if (ex.Message == "Not a legal OleAut date.")
                     {
-                        try
-                        {
-                            // The value is written without a comparison, so a stored date that
-                            // cannot be read does not block the update.
-                            dal.Irsaliye_Tarih = Irsaliye_Tarih.Value;
-                        }
-                        catch (Exception)
-                        { throw; }
+                        // The value is written without a comparison, so a stored date that
+                        // cannot be read does not block the update.
+                        dal.Irsaliye_Tarih = Irsaliye_Tarih.Value;
                     }
                     else
                         throw;
@@ -401,12 +391,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
                     // The message is matched exactly, as for Sthar_Tarih.
                     if (ex.Message == "Not a legal OleAut date.")
                     {
-                        try
-                        {
-                            dal.Sthar_Testar = Sthar_Testar.Value;
-                        }
-                        catch (Exception)
-                        { throw; }
+                        dal.Sthar_Testar = Sthar_Testar.Value;
                     }
                     else
                         throw;
@@ -438,12 +423,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
                     // The message is matched exactly, as for Sthar_Tarih.
                     if (ex.Message == "Not a legal OleAut date.")
                     {
-                        try
-                        {
-                            dal.Vade_Tarihi = Vade_Tarihi.Value;
-                        }
-                        catch(Exception)
-                        { throw; }
+                        dal.Vade_Tarihi = Vade_Tarihi.Value;
                     }
                     else
                         throw;
@@ -542,12 +522,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
                     // The message is matched exactly, as for Sthar_Tarih.
                     if (ex.Message == "Not a legal OleAut date.")
                     {
-                        try
-                        {
-                            dal.D_YEDEK10 = D_YEDEK10.Value;
-                        }
-                        catch (Exception)
-                        { throw; }
+                        dal.D_YEDEK10 = D_YEDEK10.Value;
                     }
                     else
                         throw;
@@ -573,12 +548,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
                     // The message is matched exactly, as for Sthar_Tarih.
                     if (ex.Message == "Not a legal OleAut date.")
                     {
-                        try
-                        {
-                            dal.FIYATTARIHI = FIYATTARIHI.Value;
-                        }
-                        catch (Exception)
-                        { throw; }
+                        dal.FIYATTARIHI = FIYATTARIHI.Value;
                     }
                     else
                         throw;
@@ -598,12 +568,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
                     // The message is matched exactly, as for Sthar_Tarih.
                     if (ex.Message == "Not a legal OleAut date.")
                     {
-                        try
-                        {
-                            dal.KOSULTARIHI = KOSULTARIHI.Value;
-                        }
-                        catch (Exception)
-                        { throw; }
+                        dal.KOSULTARIHI = KOSULTARIHI.Value;
                     }
                     else
                         throw;
@@ -671,12 +636,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
                     // The message is matched exactly, as for Sthar_Tarih.
                     if (ex.Message == "Not a legal OleAut date.")
                     {
-                        try
-                        {
-                            dal.DuzeltmeTarihi = DuzeltmeTarihi.Value;
-                        }
-                        catch (Exception)
-                        { throw; }
+                        dal.DuzeltmeTarihi = DuzeltmeTarihi.Value;
                     }
                     else
                         throw;

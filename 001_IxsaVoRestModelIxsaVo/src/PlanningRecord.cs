@@ -131,11 +131,9 @@ namespace IxsaVo.Rest.Model.IxsaVo
 							// After an OleAut date error the value is written again without
 							// comparing, since the comparison itself may be the step that failed;
 							// if this write also throws, the exception is passed on.
-							try{
-							 // On a second failure dal and this.KayitTarihi keep the values they
-							 // held before.
-							 dal.KayitTarihi=this.KayitTarihi.Value; 
-							} catch {throw; }
+							// On a second failure dal and this.KayitTarihi keep the values they
+							// held before.
+							dal.KayitTarihi=this.KayitTarihi.Value;
 						}
 						else throw;
 					}
@@ -157,9 +155,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
 					{
 						if (e.Message == "Not a legal OleAut date.")
 						{
-							try{
-							 dal.DuzeltmeTarihi=this.DuzeltmeTarihi.Value; 
-							} catch {throw; }
+							dal.DuzeltmeTarihi=this.DuzeltmeTarihi.Value;
 						}
 						else throw;
 					}
@@ -289,9 +285,7 @@ namespace IxsaVo.Rest.Model.IxsaVo
 						// the exception is passed on to the caller.
 						if (e.Message == "Not a legal OleAut date.")
 						{
-							try{
-							 dal.BASTAR=this.BASTAR.Value; 
-							} catch {throw; }
+							dal.BASTAR=this.BASTAR.Value;
 						}
 						else throw;
 					}
