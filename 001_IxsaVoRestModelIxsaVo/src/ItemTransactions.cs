@@ -75,8 +75,8 @@ namespace IxsaVo.Rest.Model.IxsaVo
             // comparison as well as from the assignment.
             if (Sthar_Tarih.HasValue)
             {
-                // If the comparison or assignment throws, the exception is passed on to the
-                // caller and the remaining fields are not copied.
+                // If the date cannot be written, the exception is passed on to the caller and
+                // the remaining fields are not copied.
                 try
                 {
                     if (Sthar_Tarih.Value != dal.Sthar_Tarih)
